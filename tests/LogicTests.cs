@@ -52,5 +52,27 @@ namespace kursovaya_emm
             Assert.Equal(new[] { "2", "1", "2", "?", "?", "14", "3,5", "?", "?", "-4,5", "2", "4,8", "2,8", "6,4" },
                 forward_plan());
         }
+
+        [Fact]
+        public void replacing_in_year_2_shows_its_price_and_starts_the_age_again()
+        {
+            // Prices 1 to 5. Stage 2: keep 0,8+3,15 = 3,95 is dearer than replace 4,8-1 = 3,8; the
+            // stage 3 and stage 4 decisions at age 1 are replace too (2,4 < 2,5 and 0,3 < 0,35).
+            new Logic().SolveTheTask(1, 1);
+
+            Assert.Equal(new[] { "1", "1", "1", "2", "1", "3", "1,5", "4", "2", "-2,5", "0,2", "0,4", "0,6", "0,8" },
+                forward_plan());
+        }
+
+        [Fact]
+        public void keeping_every_year_reaches_stage_4_at_age_3()
+        {
+            // Prices 5, 4, 3, 2, 1. Keep wins everywhere: stage 4 at age 3 gives 1,5375 against 1,65,
+            // stage 3 at age 2 gives 3,3375 against 3,4, stage 2 gives 4,9375 against 5,075.
+            new Logic().SolveTheTask(5, -1);
+
+            Assert.Equal(new[] { "2", "3", "4", "?", "?", "?", "?", "?", "?", "-0,0625", "1", "1,6", "1,8", "1,6" },
+                forward_plan());
+        }
     }
 }
