@@ -322,7 +322,7 @@ namespace kursovaya_emm
 
             // Stage 2 carries the stage 3 minimum for age 1.
             P2_min_1 = getP_min_1(P2_min_1, P[2], P[3], Convert.ToDouble(k3_min_t1));
-            P3_min_2 = getP_min_2(P2_min_1, P2_min_2);
+            P2_min_2 = getP_min_2(P2_min_1, P2_min_2);
 
             main_k2_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P2_min_2, 1));
 
