@@ -152,7 +152,7 @@ namespace kursovaya_emm
         /// Keep cost grows with age: coef*P*(t+1). With coef 0.2 and P 16, t=1 gives 6.4 and t=3
         /// gives 12.8.
         /// </summary>
-        private double getMain_k_t_value_1(double[,] P_min, int k_t)
+        private double getMain_k_t_keep_cost(double[,] P_min, int k_t)
         {
             return P_min[0, 0] * (k_t + 1);
         }
@@ -161,15 +161,16 @@ namespace kursovaya_emm
         /// Residual term halves each year of age: for t=1 it is P_min[0,1]/4, and for t=2 it is
         /// P_min[0,1]/8. Callers negate it for display.
         /// </summary>
-        private double getMain_k_t_value_2(double[,] P_min, int k_t)
+        private double getMain_k_t_keep_residual(double[,] P_min, int k_t)
         {
             return P_min[0, 1] * Math.Pow(2, -1 * (k_t + 1));
         }
 
         /// <summary>
-        /// Full keep value at age t, the sum of value_1 and value_2.
+        /// Full keep value at age t, the sum of getMain_k_t_keep_cost and
+        /// getMain_k_t_keep_residual.
         /// </summary>
-        private double getMain_k_t_value_3(double[,] P_min, int k_t)
+        private double getMain_k_t_keep_total(double[,] P_min, int k_t)
         {
             return P_min[0, 0] * (k_t + 1) + P_min[0, 1] * Math.Pow(2, -1 * (k_t + 1));
         }
@@ -211,30 +212,31 @@ namespace kursovaya_emm
         /// Uses 2^-t rather than 2^-(t+1): the replace option is discounted one year less than the
         /// keep option.
         /// </summary>
-        private double getMain_k_t_value_5(double[,] P_min, int k_t)
+        private double getMain_k_t_replace_residual(double[,] P_min, int k_t)
         {
             return P_min[1, 1] * Math.Pow(2, -1 * k_t);
         }
 
-        private double getMain_k_t_value_6(double[,] P_min, int k_t)
+        private double getMain_k_t_replace_total(double[,] P_min, int k_t)
         {
             return P_min[1, 0] + P_min[1, 1] * Math.Pow(2, -1 * k_t);
         }
 
         /// <summary>
         /// 0 when keeping is at least as cheap as replacing. Doubles are compared exactly here,
-        /// which is reliable only because value_8 returns one of the two computed values itself.
+        /// which is reliable only because getMain_k_t_min returns one of the two computed values
+        /// itself.
         /// </summary>
-        private int getMain_k_t_value_7(double[,] P_min, int k_t)
+        private int getMain_k_t_compare(double[,] P_min, int k_t)
         {
-            if (getMain_k_t_value_3(P_min, k_t) == getMain_k_t_value_8(P_min, k_t))
+            if (getMain_k_t_keep_total(P_min, k_t) == getMain_k_t_min(P_min, k_t))
                 return 0;
             return 1;
         }
 
-        private double getMain_k_t_value_8(double[,] P_min, int k_t)
+        private double getMain_k_t_min(double[,] P_min, int k_t)
         {
-            return Math.Min(getMain_k_t_value_3(P_min, k_t), getMain_k_t_value_6(P_min, k_t));
+            return Math.Min(getMain_k_t_keep_total(P_min, k_t), getMain_k_t_replace_total(P_min, k_t));
         }
 
         /// <summary>
@@ -265,42 +267,42 @@ namespace kursovaya_emm
             P4_min_1 = getP4_min_1(P4_min_1, P[4], P[5]);
             P4_min_2 = getP_min_2(P4_min_1, P4_min_2);
 
-            main_k4_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P4_min_2, 1));
-            main_k4_t2_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P4_min_2, 2));
-            main_k4_t3_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P4_min_2, 3));
+            main_k4_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P4_min_2, 1));
+            main_k4_t2_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P4_min_2, 2));
+            main_k4_t3_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P4_min_2, 3));
 
-            main_k4_t1_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_2(P4_min_2, 1));
-            main_k4_t2_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_2(P4_min_2, 2));
-            main_k4_t3_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_2(P4_min_2, 3));
+            main_k4_t1_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_keep_residual(P4_min_2, 1));
+            main_k4_t2_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_keep_residual(P4_min_2, 2));
+            main_k4_t3_u0_second_value_solve = Convert.ToString(-1 * getMain_k_t_keep_residual(P4_min_2, 3));
 
             main_k4_t1_u1_first_value_solve = Convert.ToString(P4_min_2[1, 0]);
             main_k4_t2_u1_first_value_solve = Convert.ToString(P4_min_2[1, 0]);
             main_k4_t3_u1_first_value_solve = Convert.ToString(P4_min_2[1, 0]);
 
-            main_k4_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P4_min_2, 1));
-            main_k4_t2_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P4_min_2, 2));
-            main_k4_t3_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P4_min_2, 3));
+            main_k4_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P4_min_2, 1));
+            main_k4_t2_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P4_min_2, 2));
+            main_k4_t3_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P4_min_2, 3));
 
-            string ML_k4_t1 = Convert.ToString(getMain_k_t_value_8(P4_min_2, 1));
-            string ML_k4_t2 = Convert.ToString(getMain_k_t_value_8(P4_min_2, 2));
-            string ML_k4_t3 = Convert.ToString(getMain_k_t_value_8(P4_min_2, 3));
+            string k4_min_t1 = Convert.ToString(getMain_k_t_min(P4_min_2, 1));
+            string k4_min_t2 = Convert.ToString(getMain_k_t_min(P4_min_2, 2));
+            string k4_min_t3 = Convert.ToString(getMain_k_t_min(P4_min_2, 3));
 
-            string R_k4_t1 = Convert.ToString(getMain_k_t_value_7(P4_min_2, 1));
-            string R_k4_t2 = Convert.ToString(getMain_k_t_value_7(P4_min_2, 2));
-            string R_k4_t3 = Convert.ToString(getMain_k_t_value_7(P4_min_2, 3));
+            string R_k4_t1 = Convert.ToString(getMain_k_t_compare(P4_min_2, 1));
+            string R_k4_t2 = Convert.ToString(getMain_k_t_compare(P4_min_2, 2));
+            string R_k4_t3 = Convert.ToString(getMain_k_t_compare(P4_min_2, 3));
 
             // Stage 3 carries the stage 4 optimum for age 1. The values for ages 2 and 3 are
             // reused directly below as the keep continuations.
-            P3_min_1 = getP_min_1(P3_min_1, P[3], P[4], Convert.ToDouble(ML_k4_t1));
+            P3_min_1 = getP_min_1(P3_min_1, P[3], P[4], Convert.ToDouble(k4_min_t1));
             P3_min_2 = getP_min_2(P3_min_1, P3_min_2);
 
-            main_k3_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P3_min_2, 1));
-            main_k3_t2_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P3_min_2, 2));
+            main_k3_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P3_min_2, 1));
+            main_k3_t2_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P3_min_2, 2));
 
             // Keeping at age t moves on to age t+1 in the next stage, so the continuation is ML
             // for age t+1.
-            main_k3_t1_u0_second_value_solve = ML_k4_t2;
-            main_k3_t2_u0_second_value_solve = ML_k4_t3;
+            main_k3_t1_u0_second_value_solve = k4_min_t2;
+            main_k3_t2_u0_second_value_solve = k4_min_t3;
 
             string main_k3_t1 = getMain_k_t_sum_text(main_k3_t1_u0_first_value_solve, main_k3_t1_u0_second_value_solve);
             string main_k3_t2 = getMain_k_t_sum_text(main_k3_t2_u0_first_value_solve, main_k3_t2_u0_second_value_solve);
@@ -308,8 +310,8 @@ namespace kursovaya_emm
             main_k3_t1_u1_first_value_solve = Convert.ToString(P3_min_2[1, 0]);
             main_k3_t2_u1_first_value_solve = Convert.ToString(P3_min_2[1, 0]);
 
-            main_k3_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P3_min_2, 1));
-            main_k3_t2_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P3_min_2, 2));
+            main_k3_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P3_min_2, 1));
+            main_k3_t2_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P3_min_2, 2));
 
             string main_k3_u1_t1 = getMain_k_t_subtract_text(main_k3_t1_u1_first_value_solve, main_k3_t1_u1_second_value_solve);
             string main_k3_u1_t2 = getMain_k_t_subtract_text(main_k3_t2_u1_first_value_solve, main_k3_t2_u1_second_value_solve);
@@ -324,7 +326,7 @@ namespace kursovaya_emm
             P2_min_1 = getP_min_1(P2_min_1, P[2], P[3], Convert.ToDouble(k3_min_t1));
             P2_min_2 = getP_min_2(P2_min_1, P2_min_2);
 
-            main_k2_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_value_1(P2_min_2, 1));
+            main_k2_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P2_min_2, 1));
 
             // Keeping at stage 2 leads to age 2 at stage 3.
             main_k2_t1_u0_second_value_solve = k3_min_t2;
@@ -333,7 +335,7 @@ namespace kursovaya_emm
 
             main_k2_t1_u1_first_value_solve = Convert.ToString(P2_min_2[1, 0]);
 
-            main_k2_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_value_5(P2_min_2, 1));
+            main_k2_t1_u1_second_value_solve = Convert.ToString(-1 * getMain_k_t_replace_residual(P2_min_2, 1));
 
             string main_k2_u1_t1 = getMain_k_t_subtract_text(main_k2_t1_u1_first_value_solve, main_k2_t1_u1_second_value_solve);
 
