@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 namespace kursovaya_emm
 {
@@ -354,8 +353,6 @@ namespace kursovaya_emm
             else
                 main_k1_t0_u0_second_value_solve = main_k2_t1;
 
-            // минимальное значение
-            string k1_min_t0 = getMain_k_t_sum_text(main_k1_t0_u0_first_value_solve, main_k1_t0_u0_second_value_solve);
             // Year 1 always has zamena 1, and its result is computed at age 0.
             zamena[1] = 1;
             last_r_k1_solve = getR_k_last(P[1], "0", zamena[1]);
@@ -374,13 +371,13 @@ namespace kursovaya_emm
             else
             {
                 last_p_k2_solve = Convert.ToString(P[2]);
-                last_fi_k2_solve = Convert.ToString(P[2] * Math.Pow(2, -1 * Convert.ToDouble("1")));
+                last_fi_k2_solve = Convert.ToString(P[2] * Math.Pow(2, -1));
             }
             last_r_k2_solve = getR_k_last(P[2], "1", zamena[2]);
 
             // zamena 1 advances the age by one, so after year 1 the age becomes 2. zamena 0 resets
             // the age to 1.
-            if (zamena[2] == 1) last_t_k3_solve = Convert.ToString(Convert.ToDouble("1") + 1);
+            if (zamena[2] == 1) last_t_k3_solve = "2";
             else last_t_k3_solve = "1";
 
             // Stage 3 decisions exist only for ages 1 and 2, and the age here can only be 1 or 2.
