@@ -43,7 +43,7 @@ namespace kursovaya_emm
                 return;
             }
             // Number of boxes that do not match, from 0 to 14.
-            int a = 0;
+            int error_count = 0;
             // Each box goes back to white before its comparison. A mark left by an earlier check
             // or by a Leave handler therefore disappears once the entry matches.
             this.last_r_k1.BackColor = Color.White;
@@ -52,7 +52,7 @@ namespace kursovaya_emm
             // trailing zeros. A box still showing "?" is compared like any other text.
             if (this.last_r_k1.Text != Logic.last_r_k1_solve)
             {
-                a++;
+                error_count++;
                 this.last_r_k1.BackColor = Color.OrangeRed;
 
             }
@@ -60,21 +60,21 @@ namespace kursovaya_emm
             this.last_r_k2.BackColor = Color.White;
             if (this.last_r_k2.Text != Logic.last_r_k2_solve)
             {
-                a++;
+                error_count++;
                 this.last_r_k2.BackColor = Color.OrangeRed;
             }
 
             this.last_r_k3.BackColor = Color.White;
             if (this.last_r_k3.Text != Logic.last_r_k3_solve)
             {
-                a++;
+                error_count++;
                 this.last_r_k3.BackColor = Color.OrangeRed;
             }
 
             this.last_r_k4.BackColor = Color.White;
             if (this.last_r_k4.Text != Logic.last_r_k4_solve)
             {
-                a++;
+                error_count++;
                 this.last_r_k4.BackColor = Color.OrangeRed;
 
             }
@@ -83,28 +83,28 @@ namespace kursovaya_emm
             this.last_fi_k2.BackColor = Color.White;
             if (this.last_fi_k2.Text != Logic.last_fi_k2_solve)
             {
-                a++;
+                error_count++;
                 this.last_fi_k2.BackColor = Color.OrangeRed;
             }
 
             this.last_fi_k3.BackColor = Color.White;
             if (this.last_fi_k3.Text != Logic.last_fi_k3_solve)
             {
-                a++;
+                error_count++;
                 this.last_fi_k3.BackColor = Color.OrangeRed;
             }
 
             this.last_fi_k4.BackColor = Color.White;
             if (this.last_fi_k4.Text != Logic.last_fi_k4_solve)
             {
-                a++;
+                error_count++;
                 this.last_fi_k4.BackColor = Color.OrangeRed;
             }
 
             this.last_fi_k5.BackColor = Color.White;
             if (this.last_fi_k5.Text != Logic.last_fi_k5_solve)
             {
-                a++;
+                error_count++;
                 this.last_fi_k5.BackColor = Color.OrangeRed;
             }
 
@@ -112,50 +112,50 @@ namespace kursovaya_emm
             this.last_t_k3.BackColor = Color.White;
             if (this.last_t_k3.Text != Logic.last_t_k3_solve)
             {
-                a++;
+                error_count++;
                 this.last_t_k3.BackColor = Color.OrangeRed;
             }
 
             this.last_t_k4.BackColor = Color.White;
             if (this.last_t_k4.Text != Logic.last_t_k4_solve)
             {
-                a++;
+                error_count++;
                 this.last_t_k4.BackColor = Color.OrangeRed;
             }
 
             this.last_t_k5.BackColor = Color.White;
             if (this.last_t_k5.Text != Logic.last_t_k5_solve)
             {
-                a++;
+                error_count++;
                 this.last_t_k5.BackColor = Color.OrangeRed;
             }
 
             this.last_p_k2.BackColor = Color.White;
             if (this.last_p_k2.Text != Logic.last_p_k2_solve)
             {
-                a++;
+                error_count++;
                 this.last_p_k2.BackColor = Color.OrangeRed;
             }
 
             this.last_p_k3.BackColor = Color.White;
             if (this.last_p_k3.Text != Logic.last_p_k3_solve)
             {
-                a++;
+                error_count++;
                 this.last_p_k3.BackColor = Color.OrangeRed;
             }
 
             this.last_p_k4.BackColor = Color.White;
             if (this.last_p_k4.Text != Logic.last_p_k4_solve)
             {
-                a++;
+                error_count++;
                 this.last_p_k4.BackColor = Color.OrangeRed;
             }
 
             // Any mismatch at all gives the error message with the count. Only a match in all
             // fourteen boxes gives the success message.
-            if (a > 0)
+            if (error_count > 0)
             {
-                MessageBox.Show("Неправильное заполнение таблицы! Найдено ошибок: " + Convert.ToString(a));
+                MessageBox.Show("Неправильное заполнение таблицы! Найдено ошибок: " + Convert.ToString(error_count));
             }
             else
             {
