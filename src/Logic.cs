@@ -298,7 +298,7 @@ namespace kursovaya_emm
             main_k3_t1_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P3_min_2, 1));
             main_k3_t2_u0_first_value_solve = Convert.ToString(getMain_k_t_keep_cost(P3_min_2, 2));
 
-            // Keeping at age t moves on to age t+1 in the next stage, so the continuation is ML
+            // Keeping at age t moves on to age t+1 in the next stage, so the continuation is k4_min
             // for age t+1.
             main_k3_t1_u0_second_value_solve = k4_min_t2;
             main_k3_t2_u0_second_value_solve = k4_min_t3;
